@@ -1,5 +1,5 @@
-// Stand-in for the runtime sidecar: serves the Dapr gRPC service and gRPC server reflection over
-// HTTP/2 without TLS, on the address given with --urls. --Unimplemented A,B names Dapr methods that
+// Stand-in for the runtime sidecar: serves the runtime's gRPC service and gRPC server reflection over
+// HTTP/2 without TLS, on the address given with --urls. --Unimplemented A,B names methods of it that
 // it answers with Unimplemented, as an older runtime would.
 using Grpc.Core;
 using Grpc.Core.Interceptors;

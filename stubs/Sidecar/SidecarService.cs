@@ -1,4 +1,4 @@
-// Stand-in for the runtime sidecar: the Dapr gRPC service, kept in memory for the life of the
+// Stand-in for the runtime sidecar: the runtime's gRPC service, kept in memory for the life of the
 // process. Old and new variants of a method share one handler. No workflow code runs and nothing
 // is delivered to subscribers; unknown jobs, workflows, reminders and secrets answer NotFound.
 using System.Security.Cryptography;
