@@ -19,7 +19,7 @@ internal sealed class DaprRuntimeCapabilities : IDaprRuntimeCapabilities
 
     private readonly ServerReflection.ServerReflectionClient _reflection;
     private readonly SemaphoreSlim _fetchLock = new(1, 1);
-    private bool _fetched;
+    private volatile bool _fetched;
     // Null when the sidecar does not serve reflection: every method then counts as supported.
     private HashSet<string>? _methods;
 
