@@ -200,8 +200,7 @@ namespace Dapr.Client.Autogen.Grpc.v1 {
       if (Data != other.Data) return false;
       if (Ttl != other.Ttl) return false;
       // This compares the effective values, so an unset Overwrite equals an explicit false here.
-      // GetHashCode still mixes in the value only when it is set. Equal objects can then hash
-      // differently, because unset and explicit false produce different hashes.
+      // GetHashCode mixes in the value only when it is set, which agrees: false hashes to 0.
       if (Overwrite != other.Overwrite) return false;
       // object.Equals treats two nulls as equal and a null and a non-null as unequal before it
       // calls the submessage's Equals.
